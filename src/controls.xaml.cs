@@ -49,6 +49,7 @@ namespace AOP_Control
             var timer = new System.Timers.Timer(150);
             timer.Elapsed += (sender, args) => client.Invoke();
             timer.Start();
+            Application.Current.Exit += (sender, args) => { timer.Stop(); Deinitialize(); };
 
 
             // run is a fresh instance field set to 0 by the constructor, so on every construction
@@ -112,8 +113,8 @@ namespace AOP_Control
         }
 
         /// <summary>
-        /// Disposes the Rich Presence client, which clears the status. Nothing in the shown code
-        /// calls it, and the pump timer keeps calling client.Invoke afterwards.
+        /// Disposes the Rich Presence client, which clears the status. It is called when the
+        /// application exits, after the pump timer has been stopped.
         /// </summary>
         private void Deinitialize()
         {
@@ -400,7 +401,7 @@ namespace AOP_Control
                     insta.sendMsg("", "830252920460673035", "```diff\nSeverity: " + checkBoxers() + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "Vehicle Accident", human, Discord.Color.DarkBlue, avatar);
                     break;
                 case "10-51":
-                    insta.sendMsg("", "830252920460673035", "```diff\nReason: " + checkBoxers() + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "Dispatch Wrecker", human, Discord.Color.DarkBlue, avatar);
+                    insta.sendMsg("", "830252920460673035", "```diff\nReason: " + descripBox_Copy.Text + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "Dispatch Wrecker", human, Discord.Color.DarkBlue, avatar);
                     break;
                 case "10-52":
                     insta.sendMsg("", "830252920460673035", "```diff\nReason: " + descripBox_Copy.Text + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "Dispatch Ambulance", human, Discord.Color.DarkBlue, avatar);
@@ -550,6 +551,9 @@ namespace AOP_Control
                     insta.sendMsg("", "830252920460673035", "```diff\nReason: " + descripBox_Copy.Text + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "NONE APCO", human, Discord.Color.DarkBlue, avatar);
                     break;
                 case "10-101":
+                    insta.sendMsg("", "830252920460673035", "```diff\nReason: " + descripBox_Copy.Text + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "NONE APCO", human, Discord.Color.DarkBlue, avatar);
+                    break;
+                case "10-106":
                     insta.sendMsg("", "830252920460673035", "```diff\nReason: " + descripBox_Copy.Text + "\n```\n" + "```diff\n" + descripBox.Text + "\n```", "NONE APCO", human, Discord.Color.DarkBlue, avatar);
                     break;
             }
@@ -984,14 +988,14 @@ namespace AOP_Control
                     settags("None: APCO", "NONE:", "NONE:", "", "", "");
                     setscreen(false, false, false);
                     break;
-                // There is no "10-100" case here, so typing it leaves the previous screen in
-                // place. activate_Click still sends it.
+                case "10-100":
+                    settags("None: APCO", "NONE:", "NONE:", "", "", "");
+                    setscreen(false, false, false);
+                    break;
                 case "10-101":
                     settags("None: APCO", "NONE:", "NONE:", "", "", "");
                     setscreen(false, false, false);
                     break;
-                // activate_Click has no "10-106" case, so this screen can be shown but Activate
-                // sends nothing for it.
                 case "10-106":
                     settags("None: APCO", "NONE:", "NONE:", "", "", "");
                     setscreen(false, false, false);

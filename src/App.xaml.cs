@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace AOP_Control
+{
+    public partial class App : Application
+    {
+    }
+}
