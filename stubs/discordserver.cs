@@ -105,11 +105,10 @@ namespace AOP_Control
                             await socket.CloseAsync((WebSocketCloseStatus)4004, "Authentication failed.", CancellationToken.None);
                             return;
                         }
-                        var user = new JsonObject { ["id"] = userId.ToString(), ["username"] = "bot", ["discriminator"] = "0000", ["bot"] = true };
                         await Send(socket, Dispatch("READY", ++sequence, new JsonObject
                         {
                             ["v"] = 10,
-                            ["user"] = user,
+                            ["user"] = User(),
                             ["guilds"] = new JsonArray(new JsonObject { ["id"] = guildId.ToString(), ["unavailable"] = true }),
                             ["private_channels"] = new JsonArray(),
                             ["session_id"] = Guid.NewGuid().ToString("N")
@@ -169,7 +168,7 @@ namespace AOP_Control
                     ["id"] = Interlocked.Increment(ref nextId).ToString(),
                     ["channel_id"] = channel.ToString(),
                     ["guild_id"] = guildId.ToString(),
-                    ["author"] = new JsonObject { ["id"] = userId.ToString(), ["username"] = "bot", ["discriminator"] = "0000", ["bot"] = true },
+                    ["author"] = User(),
                     ["content"] = posted["content"]?.DeepClone() ?? "",
                     ["embeds"] = posted["embeds"]?.DeepClone() ?? new JsonArray(),
                     ["timestamp"] = DateTimeOffset.UtcNow.ToString("o"),
@@ -190,6 +189,11 @@ namespace AOP_Control
             response.ContentType = "application/json";
             await response.OutputStream.WriteAsync(bytes);
             response.Close();
+        }
+
+        private JsonObject User()
+        {
+            return new JsonObject { ["id"] = userId.ToString(), ["username"] = "bot", ["discriminator"] = "0000", ["bot"] = true };
         }
 
         private static JsonObject Dispatch(string type, int sequence, JsonObject data)
