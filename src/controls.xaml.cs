@@ -598,9 +598,9 @@ namespace AOP_Control
                 case "10-06":
                     settags("Busy", "Reason:", "Status:", "In Pursuit", "On Scene", "Patrol");
                     setscreen(false, true, true);
-                    // For 10-06 the single-line box is hidden by setscreen(false, true, true), so
-                    // this status shows whatever that box last held from an earlier code.
-                    updatePres(descripBox_Copy.Text, "10-6");
+                    // setscreen(false, true, true) hides the single-line box, so the area comes
+                    // from the large box, which 10-06 labels "Status:".
+                    updatePres(descripBox.Text, "10-6");
                     break;
                 case "10-07":
                     settags("Out Of Service", "Reason:", "Additional:", "End Of Shift", "Sick", "Other");
