@@ -123,15 +123,15 @@ namespace AOP_Control
 
         /// <summary>
         /// Replaces the whole presence, so the image assets must be restated here or they would be
-        /// lost. place fills the "Area Of Patrol" line and aop fills the "10-Code" line. Example:
+        /// lost. place fills the "Area Of Patrol" line and tenCode fills the "10-Code" line. Example:
         /// ("Off Duty", "10-7") shows "Area Of Patrol: Off Duty" and "10-Code: 10-7".
         /// </summary>
-        private void updatePres(string place, string aop)
+        private void updatePres(string place, string tenCode)
         {
             client.SetPresence(new RichPresence()
             {
                 Details = "Area Of Patrol: " + place,
-                State = "10-Code: " + aop,
+                State = "10-Code: " + tenCode,
                 Assets = new Assets()
                 {
                     LargeImageKey = "cchar",
