@@ -190,9 +190,9 @@ namespace AOP_Control
         /// boxes. That text is what checkBoxers later sends, so an empty option string sends an
         /// empty value.
         /// </summary>
-        private void settags(string tenCode, string label1, string label2, string checkk1, string checkk2, string checkk3)
+        private void settags(string title, string label1, string label2, string checkk1, string checkk2, string checkk3)
         {
-            this.codeName.Content = tenCode;
+            this.codeName.Content = title;
             this.localb.Content = label1;
             this.desclb.Content = label2;
             this.check1.Content = checkk1;
