@@ -11,8 +11,8 @@ namespace AOP_Control
     {
         // A well-formed token: base64 of a numeric user id, then two more parts.
         const string token = "MTIzNDU2Nzg5MDEyMzQ1Njc4.AbCdEf.abcdefghijklmnopqrstuvwxyz0";
-        const ulong reports = 830252920460673035;
-        const ulong messages = 830253526278078554;
+        const ulong reportChannel = 830252920460673035;
+        const ulong messageChannel = 830253526278078554;
         const string body = "```diff\nTo: All Units\n```\n```diff\nHold position\n```";
 
         /// <summary>
@@ -38,19 +38,19 @@ namespace AOP_Control
 
         private static JsonNode Sent(discordserver server)
         {
-            Assert.Empty(server.messages[messages]);
-            return Assert.Single(server.messages[reports])["embeds"][0];
+            Assert.Empty(server.messages[messageChannel]);
+            return Assert.Single(server.messages[reportChannel])["embeds"][0];
         }
 
         [Fact]
         public async Task report_arrives_in_its_channel_as_an_embed()
         {
-            using var server = new discordserver(token, reports, messages);
+            using var server = new discordserver(token, reportChannel, messageChannel);
             var insta = await Start(server);
 
-            await insta.sendMsg("", reports.ToString(), body, "Use Caution", "officer", Discord.Color.LightOrange, "https://cdn.example/avatar.png");
+            await insta.sendMsg("", reportChannel.ToString(), body, "Use Caution", "officer", Discord.Color.LightOrange, "https://cdn.example/avatar.png");
 
-            Assert.Equal("", (string)Assert.Single(server.messages[reports])["content"]);
+            Assert.Equal("", (string)Assert.Single(server.messages[reportChannel])["content"]);
             var embed = Sent(server);
             Assert.Equal("Use Caution", (string)embed["title"]);
             Assert.Equal(body, (string)embed["description"]);
@@ -63,10 +63,10 @@ namespace AOP_Control
         [Fact]
         public async Task report_before_rich_presence_is_ready_arrives_without_author()
         {
-            using var server = new discordserver(token, reports, messages);
+            using var server = new discordserver(token, reportChannel, messageChannel);
             var insta = await Start(server);
 
-            await insta.sendMsg("", reports.ToString(), body, "Use Caution", null, Discord.Color.LightOrange, null);
+            await insta.sendMsg("", reportChannel.ToString(), body, "Use Caution", null, Discord.Color.LightOrange, null);
 
             var embed = Sent(server);
             Assert.Equal(body, (string)embed["description"]);
